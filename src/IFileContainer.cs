@@ -12,8 +12,8 @@ namespace App.Storage {
 		/// </summary>
 		int OpenStream(string name, int reserved1, int mode, int reserved2, out IStream stream);
 		int CreateSubContainer(string name, int mode, int reserved1, int reserved2, out IFileContainer container);
-		int CopyElementTo(string name, IFileContainer priority, int mode, nint exclude, int reserved, out IFileContainer container);
-		void ExcludeInterfaces(int count, Guid[] excludedIds, nint excludedNames, IFileContainer destination);
+		int OpenSubContainer(string name, IFileContainer priority, int mode, nint exclude, int reserved, out IFileContainer container);
+		void CopyTo(int count, Guid[] excludedIds, nint excludedNames, IFileContainer destination);
 		void MoveElementTo(string name, IFileContainer destination, string newName, int flags);
 		void Commit(int flags);
 		void Revert();
